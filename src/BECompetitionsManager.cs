@@ -278,6 +278,7 @@ namespace BECompetitions
 				// straight away.
 				lastPlayerFileName = "PlayersList.xml";
 				lastEventFileName = "EventList.xml";
+				armyListsFileName = "BEArmyLists.xml";
 				
 				writeConfigurationFile();
 			}
@@ -285,7 +286,7 @@ namespace BECompetitions
 
 
 		/// <summary>
-		/// Overwrites the configuration file with the player and event file names only.
+		/// Overwrites the configuration file with the player, event and army list file names.
 		/// </summary>
 		internal void writeConfigurationFile()
 		{
@@ -295,6 +296,7 @@ namespace BECompetitions
 				xWrite.WriteStartElement("BECompConfiguration");
 				xWrite.WriteElementString("last_player_file_name", lastPlayerFileName);
 				xWrite.WriteElementString("last_event_file_name", lastEventFileName);
+				xWrite.WriteElementString("army_list_file_name", armyListsFileName);
 
 				xWrite.Flush();
 				xWrite.Close();
@@ -340,6 +342,8 @@ namespace BECompetitions
 			foreach (string eventName in eventsList)
 			{
 				BEEvent aBEEvent = new BEEvent(eventName, this);
+				// An event that was never run has no file, and so no games.
+				if (!File.Exists(aBEEvent.FileName)) continue;
 				aBEEvent.loadFromXML();
 				if (aBEEvent.hasPlayed(aPlayerID)) 
 				{

@@ -554,6 +554,7 @@ namespace BECompetitions
                 MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            availableTables.Clear();
             for (int i = 0; i < (CompetitorList.Count + 1)/2 ; i++)
             {
                 availableTables.Add(i);

@@ -278,6 +278,7 @@ namespace BECompetitions
             this.gameGrid.RowHeadersVisible = false;
             this.gameGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.gameGrid.RowTemplate.DividerHeight = 2;
+            this.gameGrid.RowTemplate.Height = 26;
             this.gameGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.gameGrid.Size = new System.Drawing.Size(1550, 400);
             this.gameGrid.TabIndex = 0;
@@ -285,6 +286,8 @@ namespace BECompetitions
             this.gameGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.gameGrid_CellValueChanged);
             this.gameGrid.CurrentCellDirtyStateChanged += new System.EventHandler(this.gameGrid_CurrentCellDirtyStateChanged);
             this.gameGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.gameGrid_EditingControlShowing);
+            this.gameGrid.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.gameGrid_CellFormatting);
+            this.gameGrid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.gameGrid_DataError);
             // 
             // TableNo
             // 

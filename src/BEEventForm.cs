@@ -196,6 +196,38 @@ namespace BECompetitions
             }
         }
 
+        /// <summary>
+        /// The competitor columns hold a CompID; Mono's combo cell shows it as a number, so the
+        /// team's names are shown in its place.
+        /// </summary>
+        private void gameGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if ((e.ColumnIndex == 1 || e.ColumnIndex == 7) && e.Value is int compId)
+            {
+                Competitor aComptr = owner.CompetitorList.FirstOrDefault(item => item.CompID == compId);
+                if (aComptr != null)
+                {
+                    e.Value = aComptr.DisplayNames;
+                    e.FormattingApplied = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mono's combo cell parses the chosen names as the cell's number and fails, leaving the
+        /// cell in edit: the edit ends here and the chosen competitor's CompID becomes the value.
+        /// </summary>
+        private void gameGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            if ((e.ColumnIndex == 1 || e.ColumnIndex == 7) && gameGrid.EditingControl is ComboBox combo)
+            {
+                object chosenId = combo.SelectedValue;
+                gameGrid.CancelEdit();
+                if (chosenId != null && !chosenId.Equals(gameGrid[e.ColumnIndex, e.RowIndex].Value))
+                    gameGrid[e.ColumnIndex, e.RowIndex].Value = chosenId;
+            }
+        }
+
         private void removeLastGameToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (roundsListBox.SelectedIndex > -1)
@@ -224,6 +256,12 @@ namespace BECompetitions
                     tb.KeyPress -= new KeyPressEventHandler(tb_IntKeyPress);
                     tb.KeyPress += new KeyPressEventHandler(tb_IntKeyPress);
                 }
+            }
+            // Mono's combo cell opens on the list's last choice, not the cell's own competitor.
+            if ((gameGrid.CurrentCell.ColumnIndex == 1 || gameGrid.CurrentCell.ColumnIndex == 7) && e.Control is ComboBox combo)
+            {
+                if (gameGrid.CurrentCell.Value == null) combo.SelectedIndex = -1;
+                else combo.SelectedValue = gameGrid.CurrentCell.Value;
             }
         }
 

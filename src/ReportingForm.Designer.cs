@@ -114,6 +114,7 @@ namespace BECompetitions
             this.standingsGrid.Name = "standingsGrid";
             this.standingsGrid.ReadOnly = true;
             this.standingsGrid.RowHeadersVisible = false;
+            this.standingsGrid.RowTemplate.Height = 30;
             this.standingsGrid.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.standingsGrid.Size = new Size(788, 474);
             this.standingsGrid.TabIndex = 1;
