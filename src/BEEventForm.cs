@@ -90,6 +90,8 @@ namespace BECompetitions
         {
             owner.removeLastRound();
             roundsListBox.DataSource = null;
+            // Mono restores the list's old position, which a removal can leave past its end.
+            ((CurrencyManager)BindingContext[owner.roundList]).Refresh();
             roundsListBox.DataSource = owner.roundList;
         }
         private void gameGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
