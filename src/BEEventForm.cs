@@ -217,7 +217,8 @@ namespace BECompetitions
 
         /// <summary>
         /// Mono's combo cell parses the chosen names as the cell's number and fails, leaving the
-        /// cell in edit: the edit ends here and the chosen competitor's CompID becomes the value.
+        /// cell in edit: the edit ends here and the chosen competitor's CompID, or none, becomes the
+        /// value.
         /// </summary>
         private void gameGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
@@ -225,7 +226,7 @@ namespace BECompetitions
             {
                 object chosenId = combo.SelectedValue;
                 gameGrid.CancelEdit();
-                if (chosenId != null && !chosenId.Equals(gameGrid[e.ColumnIndex, e.RowIndex].Value))
+                if (!Equals(chosenId, gameGrid[e.ColumnIndex, e.RowIndex].Value))
                     gameGrid[e.ColumnIndex, e.RowIndex].Value = chosenId;
             }
         }

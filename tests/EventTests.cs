@@ -224,16 +224,19 @@ namespace BECompetitions.Tests
                 ((ComboBox)grid.EditingControl).SelectedValue = cid.CompID;
                 grid.EndEdit();
                 seen.AddRange(new object[] { grid[7, 0].FormattedValue, grid[8, 0].Value, grid[9, 0].Value, game.Results[1].thiscompID, game.Results[0].opponentID, game.completed, grid[14, 0].Value });
-                // Passing through the other competitor cell keeps its competitor.
-                grid.CurrentCell = grid[1, 0];
-                grid.BeginEdit(false);
-                grid.EndEdit();
-                seen.Add(game.Results[0].thiscompID);
+                // Passing through a competitor cell keeps its competitor, or none.
+                foreach (int row in new[] { 0, 1 })
+                {
+                    grid.CurrentCell = grid[1, row];
+                    grid.BeginEdit(false);
+                    grid.EndEdit();
+                }
+                seen.AddRange(new object[] { game.Results[0].thiscompID, grid[1, 1].Value });
                 Call(f, "gameGrid_CellClick", grid, new DataGridViewCellEventArgs(2, 0));
             }, armies => armies.Close());
 
             Assert.Equal(new[] { "Cup", "Armies for Competitors" }, titles);
-            Assert.Equal(new object[] { 10f, 10f, 10f, 10, "Cid Moor", "Coalition army", 15f, cid.CompID, cid.CompID, false, "X", ann.CompID }, seen);
+            Assert.Equal(new object[] { 10f, 10f, 10f, 10, "Cid Moor", "Coalition army", 15f, cid.CompID, cid.CompID, false, "X", ann.CompID, null }, seen);
         }
 
         [Fact]
