@@ -334,8 +334,8 @@ namespace BECompetitions
 
 		
 		/// <summary>
-		/// Loads every event from its XML on each call and stops at the first one the player has
-		/// played in.
+		/// Loads every event that has an XML file on each call and stops at the first one the player
+		/// has played in.
 		/// </summary>
 		internal bool HasPlayedInAGame(int aPlayerID) // Do not allow to delete a player that has played in a defined game
 		{
