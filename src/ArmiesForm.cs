@@ -120,6 +120,8 @@ namespace BECompetitions
 		private void refreshArmyList()
 		{
 			inPlayListBox.DataSource = null;
+			// Mono restores the list's old position, which a removal can leave past its end.
+			((CurrencyManager)BindingContext[competitor.Armys]).Refresh();
 			inPlayListBox.DataSource = competitor.Armys;
 			inPlayListBox.DisplayMember = "armyName";
 			inPlayListBox.Refresh();

@@ -84,6 +84,7 @@ namespace BECompetitions
             // grown or shrunk.
             roundsListBox.DataSource = null;
             roundsListBox.DataSource = owner.roundList;
+            roundsListBox.SelectedIndex = owner.roundList.Count - 1;
 
         }
         private void removeRoundToolStripMenuItem_Click(object sender, EventArgs e)

@@ -81,6 +81,8 @@ namespace BECompetitions
                 // Saves once, after every selected event has been removed.
                 owner.eventListSave();
                 eventsListBox.DataSource = null;    // Forces eventsListBox to refresh
+                // Mono restores the list's old position, which a removal can leave past its end.
+                ((CurrencyManager)BindingContext[owner.eventsList]).Refresh();
                 eventsListBox.DataSource = owner.eventsList;
                 eventsListBox.SelectedItems.Clear();
                 runEventButton.Text = "Select an event to run it";

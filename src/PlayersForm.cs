@@ -124,6 +124,8 @@ namespace BECompetitions
                 {
                     return x.sortString().CompareTo(y.sortString());
                 });
+                // Mono restores the list's old position, which a removal can leave past its end.
+                ((CurrencyManager)BindingContext[owner.playerList]).Refresh();
                 playerListBox.DataSource = owner.playerList;
             }
         }

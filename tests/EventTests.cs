@@ -116,23 +116,25 @@ namespace BECompetitions.Tests
                 ListBox inPlay = Get<ListBox>(f, "inPlayListBox");
                 armies.SelectedItem = empire;
                 Click(f, "selectArmyButton");
-                Get<TextBox>(f, "armySizeTextBox").Text = "14.5";
+                Get<TextBox>(f, "armySizeTextBox").Text = "16";
                 Click(f, "selectArmyButton");
                 armies.SelectedItem = coalition;
                 Get<TextBox>(f, "armySizeTextBox").Text = "12";
                 Click(f, "selectArmyButton");
-                inPlay.SelectedIndex = 2;
+                inPlay.SelectedIndex = 1;
                 Call(f, "inPlayListBox_MouseClick", inPlay, null);
                 picked = ann.CurrentArmy + " " + Get<TextBox>(f, "currentArmyTextBox").Text + " " + Get<TextBox>(f, "breakTextBox").Text;
-                inPlay.SelectedIndex = 1;
+                // The coalition army is last in the list.
+                inPlay.SelectedIndex = 2;
                 Click(f, "removeArmyButton");
                 Click(f, "closeButton");
             }, f => f.Close());
 
             Assert.Equal(new[] { "Armies for Competitors", "Army Break Point" }, titles);
-            Assert.Equal("2 " + coalition.armyName + " 12", picked);
-            Assert.Equal(new[] { (GameConstants.nullArmy, 0f), (coalition.armyName, 12f) }, ann.Armys.Select(a => (a.armyName, a.breakPoint)));
-            Assert.Equal(coalition.breakPoint, manager.armyLists.First(a => !a.isEmpire()).breakPoint);
+            Assert.Equal("1 " + empire.armyName + " 16", picked);
+            Assert.Equal(new[] { (GameConstants.nullArmy, 0f), (empire.armyName, 16f) }, ann.Armys.Select(a => (a.armyName, a.breakPoint)));
+            Assert.Equal(0, ann.CurrentArmy);
+            Assert.Equal(14.5f, manager.armyLists.First(a => a.isEmpire()).breakPoint);
         }
 
         [Fact]
@@ -179,7 +181,6 @@ namespace BECompetitions.Tests
             var titles = Run(cup, f =>
             {
                 Menu(f, "addARoundToolStripMenuItem");
-                ShowRound(f, 0);
                 Menu(f, "makeADrawToolStripMenuItem");
                 names = new[] { 1, 7 }.SelectMany(c => new[] { 0, 1 }.Select(r => f.gameGrid[c, r].FormattedValue)).ToArray();
                 cup.roundList[0].gameList[1].completed = true;

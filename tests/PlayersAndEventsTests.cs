@@ -72,6 +72,7 @@ namespace BECompetitions.Tests
             BECompetitionsManager manager = FreshManager();
             Player ann = AddPlayer(manager, 1, "Ann", "Lee");
             AddPlayer(manager, 2, "Bob", "Ray");
+            AddPlayer(manager, 3, "Zed", "Yo");
             // Ann has played in Cup; Summer Cup was never run, so it has no file.
             BEEvent cup = new BEEvent("Cup", manager);
             Competitor competitor = new Competitor(ann, 1);
@@ -86,6 +87,9 @@ namespace BECompetitions.Tests
                 Select(Get<ListBox>(f, "playerListBox"), "bye", "Ann", "Bob");
                 Click(f, "deletePlayersButton");
                 message = Info(f);
+                // Zed sorts last: the list's old position is past its end once Zed is gone.
+                Select(Get<ListBox>(f, "playerListBox"), "Zed");
+                Click(f, "deletePlayersButton");
                 f.Close();
             });
 
@@ -163,14 +167,15 @@ namespace BECompetitions.Tests
                     Get<TextBox>(f, "addEventTextBox").Text = name;
                     Click(f, "addEventButton");
                 }
-                Select(Get<ListBox>(f, "eventsListBox"), "Spring", "Autumn");
+                // The list is sorted: Summer Cup is last.
+                Select(Get<ListBox>(f, "eventsListBox"), "Spring", "Summer");
                 Click(f, "deleteEventsButton");
                 f.Close();
             }, f => f.DialogResult = DialogResult.Yes);
 
             Assert.Equal("DELETING EVENTS", titles[1]);
-            Assert.Equal(new[] { "Summer Cup" }, manager.eventsList);
-            Assert.Equal(new[] { "Summer Cup" }, XDocument.Load(Path.Combine(Dir, "EventList.xml")).Root.Elements("BEEvent").Select(e => e.Value));
+            Assert.Equal(new[] { "Autumn Cup" }, manager.eventsList);
+            Assert.Equal(new[] { "Autumn Cup" }, XDocument.Load(Path.Combine(Dir, "EventList.xml")).Root.Elements("BEEvent").Select(e => e.Value));
         }
     }
 }
