@@ -91,6 +91,7 @@ namespace BECompetitions
 			this.armySizeTextBox.Size = new System.Drawing.Size(64, 22);
 			this.armySizeTextBox.TabIndex = 16;
 			this.armySizeTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.armySizeTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.armySizeTextBox_KeyPress);
 			// 
 			// selectArmyButton
 			// 

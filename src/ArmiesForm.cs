@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -36,8 +37,9 @@ namespace BECompetitions
 
 		private void selectArmyButton_Click(object sender, EventArgs e)
 		{
-			// Guard Clause: Check if army size exists
-			if (armySizeTextBox.Text.Length == 0)
+			// Guard Clause: Check that an army size is entered as a number; the key filter lets in
+			// a '.' alone, and a paste lets in anything.
+			if (!double.TryParse(armySizeTextBox.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out double armySize))
 			{
 				const string message = "An army break point must be entered";
 				const string caption = "Army Break Point";
@@ -47,7 +49,7 @@ namespace BECompetitions
 
 			// Create a NEW army with the SAME data but DIFFERENT points. This prevents a reference from being shared.
 			Army armyObject = (armiesComboBox.SelectedValue as Army).Clone();
-			armyObject.breakPoint = (float)Convert.ToDouble(armySizeTextBox.Text);
+			armyObject.breakPoint = (float)armySize;
 			competitor.Armys.Add(armyObject);
 			refreshArmyList();
 		}

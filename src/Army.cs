@@ -1,6 +1,7 @@
 namespace BECompetitions
 {
     using System;
+    using System.Globalization;
     using System.Xml.Linq;
     using System.Xml.Schema;
 
@@ -33,7 +34,7 @@ namespace BECompetitions
             //<BEArmy empire = "true" armyBreak="14.50">1st (4) Provisional Legion and Dependent Auxilia</BEArmy>
             armyName = el.Value;
             empire = el.Attribute("empire").Value.ToLower().Equals("true");
-            breakPoint = (float)Convert.ToDouble(el.Attribute("armyBreak").Value);
+            breakPoint = (float)Convert.ToDouble(el.Attribute("armyBreak").Value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -72,7 +73,7 @@ namespace BECompetitions
             if (isEmpire()) { xArmy.Add(new XAttribute(PlayerConstants.XElArmyEmpire, EventConstants.TRUE)); }
             else xArmy.Add(new XAttribute(PlayerConstants.XElArmyEmpire, EventConstants.FALSE));
 
-            xArmy.Add(new XAttribute(GameConstants.armyBreak, breakPoint.ToString()));
+            xArmy.Add(new XAttribute(GameConstants.armyBreak, breakPoint.ToString(CultureInfo.InvariantCulture)));
             return xArmy;
         }
 

@@ -95,8 +95,8 @@ namespace BECompetitions
         }
         internal void runEvent()
         {
-            // Errors from loading or creating the file are only reported. The form still opens
-            // after the message.
+            // Errors from loading the file are reported and the form does not open. Errors from
+            // creating the file are only reported, and the form still opens after the message.
             if (System.IO.File.Exists(FileName))
             { try
                 {
@@ -107,6 +107,9 @@ namespace BECompetitions
                     string p1 = "Unable to load event data from the root directory event file:\n" + FileName + "\n" + e.Message + "\nClose the program and investigate";
                     string s = "Event file not accessible";
                     MessageBox.Show(p1, s);
+                    // The form is not opened on part of the data, since closing it would save
+                    // that part over the whole file.
+                    return;
 
                 }
             }
@@ -151,10 +154,10 @@ namespace BECompetitions
             
             eventXDoc = XDocument.Load(FileName);
             // These attributes are written only by saveTheEvent. A file created by runEvent but
-            // never saved lacks them, and the parse then throws, which runEvent reports.
-            highCompId =int.Parse( eventXDoc.Root.Attribute("highCompId").Value);
-            currentRound = int.Parse(eventXDoc.Root.Attribute("currentRound").Value);
-            idOfTheBye = int.Parse(eventXDoc.Root.Attribute("idofbye").Value);
+            // never saved lacks them, and it then reads as a new event.
+            highCompId = (int?)eventXDoc.Root.Attribute("highCompId") ?? 0;
+            currentRound = (int?)eventXDoc.Root.Attribute("currentRound") ?? 0;
+            idOfTheBye = (int?)eventXDoc.Root.Attribute("idofbye") ?? 0;
             foreach (var ele in eventXDoc.Descendants("BECompetitor"))
                 CompetitorList.Add(new Competitor(ele));
             foreach (var ele in eventXDoc.Descendants("BERound"))
@@ -265,10 +268,12 @@ namespace BECompetitions
             if (removeIt)
             {
                 roundList.Remove(aRound);
-                // The grid is cleared only when the removed round is the one on display.
+                // The grid is cleared only when the removed round is the one on display, which then
+                // stops being the current round.
                 if (roundNo == currentRound)
                 {
                     thisEventForm.gameGrid.RowCount = 0;
+                    currentRound = roundNo - 1;
                 }
                 thisEventForm.Refresh();
                 return;
@@ -474,6 +479,7 @@ namespace BECompetitions
         internal void showStandings()
         {
             //check the current round for commitemeets and alert if not complete.
+            if (!roundList.Any()) return;
             bool allCommitted = true;
             // Every round up to and including the current one must have all of its games committed
             // before standings can be shown.
@@ -546,7 +552,8 @@ namespace BECompetitions
         internal void CreateADraw()
         {
             // A round that already has any committed result must not be redrawn, because the new
-            // draw would overwrite those rows in the grid.
+            // draw would overwrite those rows in the grid. With no round there is nothing to draw.
+            if (!roundList.Any()) return;
             if (roundList[currentRound].hasStarted())
             {
                 string p1 = "Cannot make a draw for a round with committed game results";

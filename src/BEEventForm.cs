@@ -309,6 +309,13 @@ namespace BECompetitions
         {
             if (gameGrid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && e.RowIndex >= 0) // column is result button
             {
+                // A side with no competitor has no names for the labels below; getGameResult
+                // refuses such a game with its message.
+                if (gameGrid[1, e.RowIndex].Value == null || gameGrid[7, e.RowIndex].Value == null)
+                {
+                    owner.roundList[owner.currentRound].gameList[e.RowIndex].getGameResult(owner.idOfTheBye);
+                    return;
+                }
                 // Empty loss cells become 0 so the label text and the float.Parse below always
                 // have a value to work with.
                 if (gameGrid[4, e.RowIndex].Value == null)
@@ -331,6 +338,7 @@ namespace BECompetitions
                 owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[0].guardlosses = FirstPlayerGuardLossesInflicted;
                 float SecondPlayerGuardLossesInflicted = (float)Convert.ToDouble(guardLossesForm.lossBox2.Text);
                 owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[1].guardlosses = SecondPlayerGuardLossesInflicted;
+                guardLossesForm.Dispose();
                 if (float.Parse(gameGrid[4, e.RowIndex].Value.ToString()) + float.Parse(gameGrid[10, e.RowIndex].Value.ToString()) == 0)
                 {
                     if (MessageBox.Show("The game scores are both zero" + "\nDo you want to commit the results of this game?", "Zero Losses", MessageBoxButtons.YesNo) == DialogResult.No) { return; }
@@ -400,6 +408,7 @@ namespace BECompetitions
 
         private void createCsvFileForExcelShowingTheDrawForTheCurrentRoundToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!owner.roundList.Any()) return; // no round, no draw
             owner.showDraw();
             saveReportsFileDialog.DefaultExt = ".csv";
             saveReportsFileDialog.InitialDirectory = Path.GetDirectoryName(Application.ExecutablePath);

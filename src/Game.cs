@@ -88,6 +88,7 @@ namespace BECompetitions
                 ByeScoreForm byescore = new ByeScoreForm();
                 byescore.ShowDialog();
                 int byeScore = byescore.theByeScore;
+                byescore.Dispose();
                 if (Results[0].thiscompID == byeID) { Results[1].score = byeScore; }
                 else { Results[0].score = byeScore; }
                 return 5;

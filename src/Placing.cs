@@ -28,15 +28,16 @@ namespace BECompetitions
 
         /// <summary>
         /// Orders by total points, highest first. On equal totals a higher first name sorts later;
-        /// otherwise the Empire army of a tie sorts ahead. The comparison is not symmetric for
-        /// equal names, so the order of tied rows can depend on the sort.
+        /// on equal names too the Empire army sorts ahead, and otherwise the two are equal.
         /// </summary>
         public int CompareTo(Placing placing)
         {
             if (this.totalPoints > placing.totalPoints) return -1;
             if (this.totalPoints == placing.totalPoints)
             {
-                if (player.playerFirstName().CompareTo(placing.player.playerFirstName()) > 0) return 1;
+                int byName = player.playerFirstName().CompareTo(placing.player.playerFirstName());
+                if (byName != 0) return byName;
+                if (factionArmy.isEmpire() == placing.factionArmy.isEmpire()) return 0;
                 if (factionArmy.isEmpire()) return -1;
                 else return 1;
             }

@@ -30,7 +30,7 @@ namespace BECompetitions
             {
                 // highId is read once when the form is shown, then incremented locally and passed
                 // back on every save. If the attribute is missing or not a number, the message is
-                // shown and highId stays at 0.
+                // shown and highId is the highest id in the list, so new ids stay unique.
                 highId = int.Parse((string)owner.playerListXDoc.Root.Attribute("highId"));
             }
             catch (Exception ex)
@@ -39,6 +39,7 @@ namespace BECompetitions
                     ex.Message + "\n(Close the program and investigate the players XML file)";
                 string caption = "Player highest Id number not accessed ";
                 DialogResult result = MessageBox.Show(mess, caption);
+                highId = owner.playerList.Select(p => p.PlayerId).DefaultIfEmpty().Max();
             }
         }
 

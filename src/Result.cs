@@ -1,6 +1,7 @@
 namespace BECompetitions
 {
     using System;
+    using System.Globalization;
     using System.Windows.Forms;
     using System.Xml.Linq;
 
@@ -48,8 +49,7 @@ namespace BECompetitions
             roundNo = (int)xElement.Attribute(GameConstants.roundNo);
             tableNo = (int)xElement.Element(GameConstants.tableNo);
             army = new Army((XElement)xElement.Element(EventConstants.XELArmy));
-            // The float parse uses the current culture, as does ToString in toXML, so a file saved
-            // under a comma-decimal culture may not read back elsewhere.
+            // The float casts read the invariant format that toXML writes, whatever the culture.
             losses = (float)(float)xElement.Element(GameConstants.losses);
             guardlosses = (float)(float)xElement.Element(GameConstants.guardlosses);
             inflicted = (float)(float)xElement.Element(GameConstants.inflicted);
@@ -69,9 +69,9 @@ namespace BECompetitions
             xResult.Add(new XElement(GameConstants.tableNo, tableNo.ToString()));
 
             xResult.Add(army.toXML());
-            xResult.Add(new XElement(GameConstants.losses, losses.ToString()));
-            xResult.Add(new XElement(GameConstants.guardlosses, guardlosses.ToString()));
-            xResult.Add(new XElement(GameConstants.inflicted, inflicted.ToString()));
+            xResult.Add(new XElement(GameConstants.losses, losses.ToString(CultureInfo.InvariantCulture)));
+            xResult.Add(new XElement(GameConstants.guardlosses, guardlosses.ToString(CultureInfo.InvariantCulture)));
+            xResult.Add(new XElement(GameConstants.inflicted, inflicted.ToString(CultureInfo.InvariantCulture)));
             xResult.Add(new XElement(GameConstants.objPoints, objectivePoints.ToString()));
             xResult.Add(new XElement(GameConstants.thisCompId, thiscompID.ToString()));
             xResult.Add(new XElement(GameConstants.opponentId, opponentID.ToString()));

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static BECompetitions.Tests.Harness;
@@ -56,6 +59,36 @@ namespace BECompetitions.Tests
             Assert.Equal(new object[] { 1, 1, "Empire army", 20f, 3.5f, 2, "Coalition army", 15f, "---" }, shown);
             Assert.Equal(2, again.highCompId);
             Assert.Equal(3.5f, again.roundList[0].gameList[0].Results[1].inflicted);
+
+            // A file that fails to load part way is reported, and the event is not run over it.
+            string file = Path.Combine(Dir, "Cup.xml");
+            File.WriteAllText(file, File.ReadAllText(file).Replace("comId=\"2\"", ""));
+            string broken = File.ReadAllText(file);
+            Assert.Equal(new[] { "Event file not accessible" }, Answer(new BEEvent("Cup", manager).runEvent));
+            Assert.Equal(broken, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void Decimals_in_the_army_list_and_event_files_read_the_same_under_a_comma_culture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                BECompetitionsManager manager = FreshManager();
+                Assert.Equal(14.5f, manager.armyLists.First(a => a.isEmpire()).breakPoint);
+                BEEvent cup = new BEEvent("Cup", manager);
+                Competitor ann = AddCompetitor(cup, "Ann", "Lee", Empire(14.5f));
+                Competitor bob = AddCompetitor(cup, "Bob", "Ray", Coalition());
+                Played(cup, 1, ann, 30, bob, 30);
+                cup.roundList[0].gameList[0].Results[0].losses = 3.5f;
+                cup.saveTheEvent();
+
+                BEEvent again = new BEEvent("Cup", manager);
+                again.loadFromXML();
+                Assert.Equal((3.5f, 14.5f), (again.roundList[0].gameList[0].Results[0].losses, again.CompetitorList[0].Armys[1].breakPoint));
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]
@@ -109,6 +142,7 @@ namespace BECompetitions.Tests
             Army empire = manager.armyLists.First(a => a.isEmpire());
             Army coalition = manager.armyLists.First(a => !a.isEmpire());
             string picked = null;
+            bool letterRefused = false;
 
             var titles = Answer(() => new ArmiesForm(cup, ann.CompID).ShowDialog(), f =>
             {
@@ -116,7 +150,13 @@ namespace BECompetitions.Tests
                 ListBox inPlay = Get<ListBox>(f, "inPlayListBox");
                 armies.SelectedItem = empire;
                 Click(f, "selectArmyButton");
-                Get<TextBox>(f, "armySizeTextBox").Text = "16";
+                TextBox size = Get<TextBox>(f, "armySizeTextBox");
+                var letter = new KeyPressEventArgs('a');
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(size, new object[] { letter });
+                letterRefused = letter.Handled;
+                size.Text = ".";
+                Click(f, "selectArmyButton");
+                size.Text = "16";
                 Click(f, "selectArmyButton");
                 armies.SelectedItem = coalition;
                 Get<TextBox>(f, "armySizeTextBox").Text = "12";
@@ -130,7 +170,8 @@ namespace BECompetitions.Tests
                 Click(f, "closeButton");
             }, f => f.Close());
 
-            Assert.Equal(new[] { "Armies for Competitors", "Army Break Point" }, titles);
+            Assert.Equal(new[] { "Armies for Competitors", "Army Break Point", "Army Break Point" }, titles);
+            Assert.True(letterRefused);
             Assert.Equal("1 " + empire.armyName + " 16", picked);
             Assert.Equal(new[] { (GameConstants.nullArmy, 0f), (empire.armyName, 16f) }, ann.Armys.Select(a => (a.armyName, a.breakPoint)));
             Assert.Equal(0, ann.CurrentArmy);
@@ -146,6 +187,7 @@ namespace BECompetitions.Tests
                 AddCompetitor(cup, name, "Lee", Empire());
             object[] shown = null;
             var counts = new List<int>();
+            int remaining = 0;
 
             var titles = Run(cup, f =>
             {
@@ -159,12 +201,19 @@ namespace BECompetitions.Tests
                 cup.roundList[1].gameList[2].completed = false;
                 Menu(f, "removeRoundToolStripMenuItem");
                 counts.Add(cup.roundList.Count);
+                remaining = cup.roundList[0].gameList.Count;
+                // With no round left, standings and the draw have nothing to show.
+                Menu(f, "removeRoundToolStripMenuItem");
+                counts.Add(cup.roundList.Count);
+                Menu(f, "standingsToolStripMenuItem");
+                Menu(f, "makeADrawToolStripMenuItem");
+                Menu(f, "createCsvFileForExcelShowingTheDrawForTheCurrentRoundToolStripMenuItem");
             });
 
             Assert.Equal(new[] { "Cup", "Cannot delete this round" }, titles);
             Assert.Equal(new object[] { "1 ---", "2 ---", "3 ---" }, shown);
-            Assert.Equal(new[] { 2, 1 }, counts);
-            Assert.Equal(3, cup.roundList[0].gameList.Count);
+            Assert.Equal(new[] { 2, 1, 0 }, counts);
+            Assert.Equal(3, remaining);
         }
 
         [Fact]
@@ -262,11 +311,12 @@ namespace BECompetitions.Tests
                 grid[4, 0].Value = "6";
                 grid[10, 0].Value = "18";
                 Commit(f, 0);
+                Commit(f, 1);
                 grid[1, 1].Value = cid.CompID;
                 grid[7, 1].Value = bye.CompID;
                 Commit(f, 1);
                 shown = new object[] { grid[13, 0].Value, grid[6, 0].Value, grid[12, 0].Value, grid[14, 0].Value, grid[13, 1].Value };
-            }, GuardLosses("2", "0"), GuardLosses("0", "0"), zero => zero.DialogResult = DialogResult.Yes, b =>
+            }, GuardLosses("2", "0"), refused => refused.Close(), GuardLosses("0", "0"), zero => zero.DialogResult = DialogResult.Yes, b =>
             {
                 TextBox score = Get<TextBox>(b, "byeScoreTextBox");
                 score.Text = "lots";
@@ -276,7 +326,7 @@ namespace BECompetitions.Tests
                 Click(b, "okButton");
             });
 
-            Assert.Equal(new[] { "Cup", "Guard losses", "Guard losses", "Zero Losses", "Bye score" }, titles);
+            Assert.Equal(new[] { "Cup", "Guard losses", "Insufficient competitors", "Guard losses", "Zero Losses", "Bye score" }, titles);
             Assert.Equal(new object[] { "Marginal Victory", 52, 18, "✔", "-- bye --" }, shown);
             Assert.True(emptyScoreRefused);
             Result annResult = Assert.Single(ann.Results);

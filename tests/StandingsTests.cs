@@ -79,6 +79,21 @@ namespace BECompetitions.Tests
         }
 
         [Fact]
+        public void Tied_totals_are_ordered_by_first_name_then_empire_first()
+        {
+            BEEvent cup = new BEEvent("Cup", FreshManager());
+            Competitor ann = AddCompetitor(cup, "Ann", "Lee", Coalition());
+            Competitor bob = AddCompetitor(cup, "Bob", "Ray", Empire(), Coalition());
+            Played(cup, 1, ann, 30, bob, 30);
+            ReportHolder report = new ReportHolder(cup.CompetitorList, 0, "Cup", cup);
+
+            Answer(report.doPlacings);
+
+            Assert.Equal(new[] { "1st Ann Coalition", "2nd Bob Empire", " Bob Coalition" },
+                report.placingList.Select(p => $"{p.place} {p.player.playerFirstName()} {p.factionArmy.getfactionName()}"));
+        }
+
+        [Fact]
         public void Reports_are_saved_from_the_standings_window()
         {
             BEEvent cup = TwoRounds(out _);
