@@ -148,7 +148,7 @@ namespace BECompetitions
 		{
 			foreach (XElement scrap in events.Descendants("BEEvent"))
 			{
-				string eventName = scrap.Value.ToString();
+				string eventName = scrap.Value;
 				eventsList.Add(eventName);
 			}
 			// This event's details are not held in the list (get then from its XML)

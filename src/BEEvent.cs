@@ -90,8 +90,7 @@ namespace BECompetitions
 
         public static XElement nameToXML(string eventName)
         {
-            XElement eventToSave = new XElement("BEEvent", eventName);
-            return eventToSave;
+            return new XElement("BEEvent", eventName);
         }
         internal void runEvent()
         {

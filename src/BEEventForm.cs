@@ -153,12 +153,12 @@ namespace BECompetitions
             if (commited)
             {
                 gameGrid.Rows[aRow].Cells[14].Style.ForeColor = Color.Green;
-                ((DataGridViewButtonCell)gameGrid.Rows[aRow].Cells[14]).Value = "✔";
+                gameGrid.Rows[aRow].Cells[14].Value = "✔";
             }
             else
             {
                 gameGrid.Rows[aRow].Cells[14].Style.ForeColor = Color.Red;
-                ((DataGridViewButtonCell)gameGrid.Rows[aRow].Cells[14]).Value = "X";
+                gameGrid.Rows[aRow].Cells[14].Value = "X";
             }
         }
         /// <summary>
@@ -277,12 +277,12 @@ namespace BECompetitions
             {
                 if (Char.IsControl(e.KeyChar)) return;
                 // allows only digits and a single "."
-                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)46)
+                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 {
                     e.Handled = true;
                 }
                 // A second "." is rejected only when the box text already contains one.
-                if (e.KeyChar == (char)46 && tb.Text.Contains("."))
+                if (e.KeyChar == '.' && tb.Text.Contains("."))
                 {
                     e.Handled = true;
                 }

@@ -52,7 +52,7 @@ namespace BECompetitions
         {
             XElement aPlacing = new XElement("placing");
             aPlacing.Add(new XElement("Place", place));
-            aPlacing.Add(new XElement("ID", player.rankingNo.ToString()));
+            aPlacing.Add(new XElement("ID", player.rankingNo));
             aPlacing.Add(new XElement("Firstname", player.playerFirstName()));
             aPlacing.Add(new XElement("Lastname", player.playerLastName()));
             if (factionArmy.isEmpire()) aPlacing.Add(new XElement("Team", "Empire"));

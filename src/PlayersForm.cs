@@ -38,7 +38,7 @@ namespace BECompetitions
                 string mess = "Unable to access the highest player Id from the player file.\n" +
                     ex.Message + "\n(Close the program and investigate the players XML file)";
                 string caption = "Player highest Id number not accessed ";
-                DialogResult result = MessageBox.Show(mess, caption);
+                MessageBox.Show(mess, caption);
                 highId = owner.playerList.Select(p => p.PlayerId).DefaultIfEmpty().Max();
             }
         }

@@ -135,7 +135,7 @@ namespace BECompetitions
             reportForm.standingsGrid.RowCount = placingList.Count;
             for (int rowNo = 0; rowNo < reportForm.standingsGrid.RowCount; rowNo++)
             {
-                reportForm.standingsGrid.Rows[rowNo].Cells["place"].Value = placingList[rowNo].place; ;
+                reportForm.standingsGrid.Rows[rowNo].Cells["place"].Value = placingList[rowNo].place;
                 reportForm.standingsGrid.Rows[rowNo].Cells["ID"].Value = placingList[rowNo].player.rankingNo;
                 reportForm.standingsGrid.Rows[rowNo].Cells["FirstName"].Value = placingList[rowNo].player.playerFirstName() 
                     + " " + placingList[rowNo].player.playerLastName();

@@ -28,7 +28,7 @@ namespace BECompetitions
             empireLabel.Text = "Empire total: " + reportHolder.empirePoints.ToString();
             coalitionLabel.Text = "Coalition total: " + reportHolder.coalitionPoints.ToString();
             // lastRound is shown plus one, so it is taken as zero-based: 0 reads as round 1.
-            this.Text = reportHolder.theEvent.ToString() + " round " + (reportHolder.lastRound + 1).ToString();
+            this.Text = reportHolder.theEvent + " round " + (reportHolder.lastRound + 1).ToString();
             titleLabel.Text = reportHolder.theEvent + ":  standings after round " + (reportHolder.lastRound + 1).ToString();
 
         }

@@ -48,11 +48,11 @@ namespace BECompetitions
             lost = (bool)xElement.Attribute(GameConstants.Lost);
             roundNo = (int)xElement.Attribute(GameConstants.roundNo);
             tableNo = (int)xElement.Element(GameConstants.tableNo);
-            army = new Army((XElement)xElement.Element(EventConstants.XELArmy));
+            army = new Army(xElement.Element(EventConstants.XELArmy));
             // The float casts read the invariant format that toXML writes, whatever the culture.
-            losses = (float)(float)xElement.Element(GameConstants.losses);
-            guardlosses = (float)(float)xElement.Element(GameConstants.guardlosses);
-            inflicted = (float)(float)xElement.Element(GameConstants.inflicted);
+            losses = (float)xElement.Element(GameConstants.losses);
+            guardlosses = (float)xElement.Element(GameConstants.guardlosses);
+            inflicted = (float)xElement.Element(GameConstants.inflicted);
             objectivePoints = (int)xElement.Element(GameConstants.objPoints);
             thiscompID = (int)xElement.Element(GameConstants.thisCompId);
             opponentID = (int)xElement.Element(GameConstants.opponentId);
