@@ -74,11 +74,11 @@ namespace BECompetitions
 				IEnumerable<XElement> armyListItems = armyList.Descendants("BEArmy");
 
 				// Step through the choices
-				foreach (XElement scrap in armyListItems)
+				foreach (XElement armyElement in armyListItems)
 				{
-					Army army = new Army(scrap);
-					string string1 = (string)scrap.Attribute("empire");
-					army.setAlliance(string1.Equals("true"));
+					Army army = new Army(armyElement);
+					string empire = (string)armyElement.Attribute("empire");
+					army.setAlliance(empire.Equals("true"));
 					armyLists.Add(army);
 				}
 			}
@@ -98,18 +98,18 @@ namespace BECompetitions
 		/// </summary>
 		private void EventFileData() // Config File Loaded the names
 		{
-			string scrap1 = appDirectory + "\\" + lastEventFileName;
+			string filePath = appDirectory + "\\" + lastEventFileName;
 
-			if (File.Exists(scrap1)) // the file exists we must load the data
+			if (File.Exists(filePath)) // the file exists we must load the data
 			{
 				try
 				{
-					eventListXDoc = XDocument.Load(scrap1);
+					eventListXDoc = XDocument.Load(filePath);
 					EventListLoad(eventListXDoc);
 				}
 				catch (Exception exp)
 				{
-					string message = "Unable to load event names from: \n" + scrap1 + "\n" + exp.Message + "\nClose the program and investigate";
+					string message = "Unable to load event names from: \n" + filePath + "\n" + exp.Message + "\nClose the program and investigate";
 					string caption = "Event list file creation failed";
 					_ = MessageBox.Show(message, caption);
 				}
@@ -121,18 +121,18 @@ namespace BECompetitions
 				{
 					// Close ends the open root element, so the file is an empty root document that
 					// XDocument.Load accepts.
-					XmlWriter xWrite = XmlWriter.Create(scrap1);
+					XmlWriter xWrite = XmlWriter.Create(filePath);
 					xWrite.WriteStartElement("BEEvents");
 					xWrite.Flush();
 					xWrite.Close();
 
 					//And now reload it - so the xml data structure is more integral
-					eventListXDoc = XDocument.Load(scrap1);
-					EventListLoad(XDocument.Load(scrap1));
+					eventListXDoc = XDocument.Load(filePath);
+					EventListLoad(XDocument.Load(filePath));
 				}
 				catch (Exception exp)
 				{
-					string message = "Unable to create an event file for: \n" + scrap1 + "\n" + exp.Message + "\nClose the program and investigate";
+					string message = "Unable to create an event file for: \n" + filePath + "\n" + exp.Message + "\nClose the program and investigate";
 					string caption = "Event list file creation failed";
 					_ = MessageBox.Show(message, caption);
 				}
@@ -146,9 +146,9 @@ namespace BECompetitions
 		/// </summary>
 		private void EventListLoad(XDocument events)
 		{
-			foreach (XElement scrap in events.Descendants("BEEvent"))
+			foreach (XElement eventElement in events.Descendants("BEEvent"))
 			{
-				string eventName = scrap.Value;
+				string eventName = eventElement.Value;
 				eventsList.Add(eventName);
 			}
 			// This event's details are not held in the list (get then from its XML)
@@ -177,18 +177,18 @@ namespace BECompetitions
 
 		private void PlayerFileData()
 		{
-			string scrap1 = appDirectory + "\\" + lastPlayerFileName;
+			string filePath = appDirectory + "\\" + lastPlayerFileName;
 
-			if (File.Exists(scrap1)) // the file exists we must load the players into the list
+			if (File.Exists(filePath)) // the file exists we must load the players into the list
 			{
 				try
 				{
-					playerListXDoc = XDocument.Load(scrap1);
+					playerListXDoc = XDocument.Load(filePath);
 					PlayerListLoad(playerListXDoc);
 				}
 				catch (Exception exp)
 				{
-					string message = "Unable to load player names from: \n" + scrap1 + "\n" + exp.Message + "\nClose the program and investigate";
+					string message = "Unable to load player names from: \n" + filePath + "\n" + exp.Message + "\nClose the program and investigate";
 					string caption = "Player name file creation failed";
 					_ = MessageBox.Show(message, caption);
 				}
@@ -200,18 +200,18 @@ namespace BECompetitions
 				{
 					// Close ends the open BECompPlayers element, giving an empty root that
 					// PlayersForm can add players to.
-					XmlWriter xWrite = XmlWriter.Create(scrap1);
+					XmlWriter xWrite = XmlWriter.Create(filePath);
 					xWrite.WriteStartElement("BECompPlayers");
 					xWrite.Flush();
 					xWrite.Close();
 
 					//And now reload it - so the xml data structure is more integral
-					playerListXDoc = XDocument.Load(scrap1);
-					PlayerListLoad(XDocument.Load(scrap1));
+					playerListXDoc = XDocument.Load(filePath);
+					PlayerListLoad(XDocument.Load(filePath));
 				}
 				catch (Exception exp)
 				{
-					string message = "Unable to write a player file.\n" + exp.Message + "\n" + scrap1 + "\nClose the program and investigate";
+					string message = "Unable to write a player file.\n" + exp.Message + "\n" + filePath + "\nClose the program and investigate";
 					string caption = "Configuration file not created";
 					_ = MessageBox.Show(message, caption);
 				}
@@ -252,13 +252,13 @@ namespace BECompetitions
 
 		private void ConfigFileData()
 		{
-			string scrap1 = appDirectory + "\\" + configFileName;
+			string filePath = appDirectory + "\\" + configFileName;
 			
-			if (File.Exists(scrap1)) // the file exists we must load its contents
+			if (File.Exists(filePath)) // the file exists we must load its contents
 			{
 				try
 				{
-					BECompConfigXML = XDocument.Load(scrap1);
+					BECompConfigXML = XDocument.Load(filePath);
 					lastPlayerFileName = BECompConfigXML.Root.Element("last_player_file_name").Value;
 					lastEventFileName = BECompConfigXML.Root.Element("last_event_file_name").Value;
 					armyListsFileName = BECompConfigXML.Root.Element("army_list_file_name").Value;

@@ -103,9 +103,9 @@ namespace BECompetitions
                 }
                 catch (Exception e)
                 {
-                    string p1 = "Unable to load event data from the root directory event file:\n" + FileName + "\n" + e.Message + "\nClose the program and investigate";
-                    string s = "Event file not accessible";
-                    MessageBox.Show(p1, s);
+                    string message = "Unable to load event data from the root directory event file:\n" + FileName + "\n" + e.Message + "\nClose the program and investigate";
+                    string caption = "Event file not accessible";
+                    MessageBox.Show(message, caption);
                     // The form is not opened on part of the data, since closing it would save
                     // that part over the whole file.
                     return;
@@ -123,9 +123,9 @@ namespace BECompetitions
                 }
                 catch (Exception er)
                 {
-                    string p1 = "Unable to create a file for the event in the app folder:\n" + FileName + "\n" + er.Message + "\nClose the program and investigate";
-                    string s = "Event file creation failure";
-                    MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    string message = "Unable to create a file for the event in the app folder:\n" + FileName + "\n" + er.Message + "\nClose the program and investigate";
+                    string caption = "Event file creation failure";
+                    MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 }
 
@@ -138,9 +138,9 @@ namespace BECompetitions
             catch (Exception e)
             {
                 saveTheEvent();
-                string p1 = "There was a problem. Event data has been saved.\n\n" + e.Message + "\nPlease contact Morgan with details of the action that caused the problem.";
-                string s = "Event running failure";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                string message = "There was a problem. Event data has been saved.\n\n" + e.Message + "\nPlease contact Morgan with details of the action that caused the problem.";
+                string caption = "Event running failure";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -178,9 +178,9 @@ namespace BECompetitions
                 eventXDoc.Root.SetAttributeValue("idofbye", idOfTheBye.ToString());
 
                 //new commit all competitors: this will remove lost ones
-                foreach (Competitor schComptr in CompetitorList)
+                foreach (Competitor aComptr in CompetitorList)
                 {
-                    eventXDoc.Root.Add(schComptr.toXML());
+                    eventXDoc.Root.Add(aComptr.toXML());
                 }
                 foreach (Round aRound in roundList)
                 {
@@ -196,9 +196,9 @@ namespace BECompetitions
             }
             catch (Exception er)
             {
-                string p1 = "Unable to create a file for the event in the app folder:\n" + FileName + "\n" + er.Message + "\nClose the program and investigate";
-                string s = "Event file creation failure";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                string message = "Unable to create a file for the event in the app folder:\n" + FileName + "\n" + er.Message + "\nClose the program and investigate";
+                string caption = "Event file creation failure";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
@@ -279,10 +279,10 @@ namespace BECompetitions
             }
             else
             {
-                String p1 = "A round with a commited game cannot be deleted.\n" +
+                String message = "A round with a commited game cannot be deleted.\n" +
                     "If you wish to delete the round, edit data fields in the committed games to 'uncommit' them.\n";
-                string s = "Cannot delete this round";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string caption = "Cannot delete this round";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -463,9 +463,9 @@ namespace BECompetitions
             }
             else
             {
-                string p1 = "Only games with no competitor, or byes, can be deleted.\nChange both competitors to the bye to delete the game.";
-                string s = "Cannot delete the game";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string message = "Only games with no competitor, or byes, can be deleted.\nChange both competitors to the bye to delete the game.";
+                string caption = "Cannot delete the game";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
             }
         }
@@ -492,9 +492,9 @@ namespace BECompetitions
             }
             if (!allCommitted)
             {
-                string p1 = "Standings are not available, this round, or a previous round, has uncommitted games:\n\nExamine the rounds";
-                string s = "Games Results Not Committed";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string message = "Standings are not available, this round, or a previous round, has uncommitted games:\n\nExamine the rounds";
+                string caption = "Games Results Not Committed";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             ReportHolder report = new ReportHolder(CompetitorList , currentRound, EventName, this);
@@ -555,9 +555,9 @@ namespace BECompetitions
             if (!roundList.Any()) return;
             if (roundList[currentRound].hasStarted())
             {
-                string p1 = "Cannot make a draw for a round with committed game results";
-                string s = "Draw Aborted";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string message = "Cannot make a draw for a round with committed game results";
+                string caption = "Draw Aborted";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             availableTables.Clear();
@@ -573,11 +573,11 @@ namespace BECompetitions
             foreach (Competitor aComptr in CompetitorList) {
                 // These counts are taken across every army a competitor holds, not per competitor.
                 // A competitor with one army of each faction adds one to both counts.
-                foreach (Army armyer in aComptr.Armys)
+                foreach (Army anArmy in aComptr.Armys)
                 {
-                    if (armyer.armyName != "Army not selected")
+                    if (anArmy.armyName != "Army not selected")
                     {
-                        if (armyer.isEmpire())
+                        if (anArmy.isEmpire())
                             empireCount++;
                         else
                             coalitionCount++;
@@ -678,9 +678,9 @@ namespace BECompetitions
             // the warning is shown even when only the one odd competitor is left over.
             if (2 *drawList.Count != CompetitorList.Count)
             {
-                string p1 = "Insufficient possible matches found to create a full draw.\nNo opponent found for " + compListToString(compByScores) + "\n\nSome manual additions will be required.";
-                string s = "Draw Incomplete";
-                MessageBox.Show(p1, s, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                string message = "Insufficient possible matches found to create a full draw.\nNo opponent found for " + compListToString(compByScores) + "\n\nSome manual additions will be required.";
+                string caption = "Draw Incomplete";
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             // Only the competitor cells are written here. Armies and the other columns are filled
             // through the grid's own change handling, which ends in updateGame.

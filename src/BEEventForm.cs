@@ -359,18 +359,18 @@ namespace BECompetitions
                     // roundNo is 1-based. Dropping this round's entry first means a re-committed
                     // game replaces the competitor's result instead of adding a second one.
                     theComp.Results.RemoveAll(r => r.roundNo == owner.currentRound + 1);
-                    Result homebrew = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[0].cloneResult();
+                    Result competitorResult = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[0].cloneResult();
                     // The first competitor's stored result gets the guard losses entered for the
                     // second player added to inflicted. The second competitor's result gets the
                     // first player's value (line 280).
-                    homebrew.inflicted += SecondPlayerGuardLossesInflicted;
-                    theComp.Results.Add(homebrew);
+                    competitorResult.inflicted += SecondPlayerGuardLossesInflicted;
+                    theComp.Results.Add(competitorResult);
                     // then the competitor for the second result object
                     Competitor theComp2 = owner.CompetitorList.FirstOrDefault(item => item.CompID == owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[1].thiscompID);
                     theComp2.Results.RemoveAll(r => r.roundNo == owner.currentRound + 1);
-                    homebrew = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[1].cloneResult();
-                    homebrew.inflicted += FirstPlayerGuardLossesInflicted;
-                    theComp2.Results.Add(homebrew);
+                    competitorResult = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[1].cloneResult();
+                    competitorResult.inflicted += FirstPlayerGuardLossesInflicted;
+                    theComp2.Results.Add(competitorResult);
 
                 }
                 // The commit mark is set even when result is 0, in which case the scores and

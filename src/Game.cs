@@ -127,8 +127,8 @@ namespace BECompetitions
                 }
                 // Bands: over 24 is crushing, 15 to 24 decisive, 5 to 14 marginal, and under 5 a
                 // dead heat.
-                int abif = (int)Math.Abs(aDif);
-                switch (abif)
+                int absDif = (int)Math.Abs(aDif);
+                switch (absDif)
                 {
                     case int abM when abM > 24: result = 4; break;      // Crushing victory
                     case int abN when abN <= 24 && abN >= 15: result = 3; break;    // Decisive victory
