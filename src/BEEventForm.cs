@@ -104,8 +104,8 @@ namespace BECompetitions
                 {
                     // Columns 1 and 7 are the competitor combo boxes. The army name and break
                     // point sit in the next two columns.
-                    case 1: //competitor 1 box changing
-                    case 7: //competitor 2 box changing
+                    case (int)BEGameTableColumns.Competitor1: //competitor 1 box changing
+                    case (int)BEGameTableColumns.Competitor2: //competitor 2 box changing
                         DataGridViewComboBoxCell thiscell = (DataGridViewComboBoxCell)gameGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
                         // Acts only when the chosen ID differs from the stored one, so
                         // re-selecting the same competitor keeps the army and break point already
@@ -132,7 +132,7 @@ namespace BECompetitions
                 }
                  // Column 14 is the Commit button column. Any other edit makes the stored result
                  // stale, so the game is marked uncommitted.
-                 if (e.ColumnIndex != 14)
+                 if (e.ColumnIndex != (int)BEGameTableColumns.Result2)
                 {
 
                     owner.uncommitGameResults(owner.currentRound, (int)gameGrid[0, e.RowIndex].Value - 1);
@@ -152,13 +152,13 @@ namespace BECompetitions
 
             if (commited)
             {
-                gameGrid.Rows[aRow].Cells[14].Style.ForeColor = Color.Green;
-                gameGrid.Rows[aRow].Cells[14].Value = "✔";
+                gameGrid.Rows[aRow].Cells["Commit"].Style.ForeColor = Color.Green;
+                gameGrid.Rows[aRow].Cells["Commit"].Value = "✔";
             }
             else
             {
-                gameGrid.Rows[aRow].Cells[14].Style.ForeColor = Color.Red;
-                gameGrid.Rows[aRow].Cells[14].Value = "X";
+                gameGrid.Rows[aRow].Cells["Commit"].Style.ForeColor = Color.Red;
+                gameGrid.Rows[aRow].Cells["Commit"].Value = "X";
             }
         }
         /// <summary>
@@ -205,7 +205,7 @@ namespace BECompetitions
         /// </summary>
         private void gameGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if ((e.ColumnIndex == 1 || e.ColumnIndex == 7) && e.Value is int compId)
+            if ((e.ColumnIndex == (int)BEGameTableColumns.Competitor1 || e.ColumnIndex == (int)BEGameTableColumns.Competitor2) && e.Value is int compId)
             {
                 Competitor aComptr = owner.CompetitorList.FirstOrDefault(item => item.CompID == compId);
                 if (aComptr != null)
@@ -223,7 +223,7 @@ namespace BECompetitions
         /// </summary>
         private void gameGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            if ((e.ColumnIndex == 1 || e.ColumnIndex == 7) && gameGrid.EditingControl is ComboBox combo)
+            if ((e.ColumnIndex == (int)BEGameTableColumns.Competitor1 || e.ColumnIndex == (int)BEGameTableColumns.Competitor2) && gameGrid.EditingControl is ComboBox combo)
             {
                 object chosenId = combo.SelectedValue;
                 gameGrid.CancelEdit();
@@ -243,7 +243,7 @@ namespace BECompetitions
         {
             // Columns 4 and 10 are losses and accept decimals. Columns 5 and 11 accept whole
             // numbers only.
-            if (gameGrid.CurrentCell.ColumnIndex == 4 || gameGrid.CurrentCell.ColumnIndex == 10)
+            if (gameGrid.CurrentCell.ColumnIndex == (int)BEGameTableColumns.Losses1 || gameGrid.CurrentCell.ColumnIndex == (int)BEGameTableColumns.Losses2)
             {
                 if (e.Control is TextBox tb)
                 {
@@ -253,7 +253,7 @@ namespace BECompetitions
                     tb.KeyPress += new KeyPressEventHandler(tb_KeyPress);
                 }
             }
-            if (gameGrid.CurrentCell.ColumnIndex == 5 || gameGrid.CurrentCell.ColumnIndex == 11)
+            if (gameGrid.CurrentCell.ColumnIndex == (int)BEGameTableColumns.ObPoints1 || gameGrid.CurrentCell.ColumnIndex == (int)BEGameTableColumns.ObPoints2)
             {
                 if (e.Control is TextBox tb)
                 {
@@ -262,7 +262,7 @@ namespace BECompetitions
                 }
             }
             // Mono's combo cell opens on the list's last choice, not the cell's own competitor.
-            if ((gameGrid.CurrentCell.ColumnIndex == 1 || gameGrid.CurrentCell.ColumnIndex == 7) && e.Control is ComboBox combo)
+            if ((gameGrid.CurrentCell.ColumnIndex == (int)BEGameTableColumns.Competitor1 || gameGrid.CurrentCell.ColumnIndex == (int)BEGameTableColumns.Competitor2) && e.Control is ComboBox combo)
             {
                 if (gameGrid.CurrentCell.Value == null) combo.SelectedIndex = -1;
                 else combo.SelectedValue = gameGrid.CurrentCell.Value;
@@ -311,26 +311,26 @@ namespace BECompetitions
             {
                 // A side with no competitor has no names for the labels below; getGameResult
                 // refuses such a game with its message.
-                if (gameGrid[1, e.RowIndex].Value == null || gameGrid[7, e.RowIndex].Value == null)
+                if (gameGrid["Competitor1", e.RowIndex].Value == null || gameGrid["Competitor2", e.RowIndex].Value == null)
                 {
                     owner.roundList[owner.currentRound].gameList[e.RowIndex].getGameResult(owner.idOfTheBye);
                     return;
                 }
                 // Empty loss cells become 0 so the label text and the float.Parse below always
                 // have a value to work with.
-                if (gameGrid[4, e.RowIndex].Value == null)
+                if (gameGrid["Losses1", e.RowIndex].Value == null)
                 {
-                    gameGrid[4, e.RowIndex].Value = 0;
+                    gameGrid["Losses1", e.RowIndex].Value = 0;
                 }
-                if (gameGrid[10, e.RowIndex].Value == null)
+                if (gameGrid["Losses2", e.RowIndex].Value == null)
                 {
-                    gameGrid[10, e.RowIndex].Value = 0;
+                    gameGrid["Losses2", e.RowIndex].Value = 0;
                 }
                 GuardLossesForm guardLossesForm = new GuardLossesForm();
-                guardLossesForm.firstPlayerLabel.Text = owner.getCompetitorNames((int)gameGrid[1, e.RowIndex].Value) + ":  of " + gameGrid[4, e.RowIndex].Value.ToString() + " losses,";
+                guardLossesForm.firstPlayerLabel.Text = owner.getCompetitorNames((int)gameGrid["Competitor1", e.RowIndex].Value) + ":  of " + gameGrid["Losses1", e.RowIndex].Value.ToString() + " losses,";
                 guardLossesForm.lossBox1.Text = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[0].guardlosses.ToString();
                 guardLossesForm.lossBox2.Text = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[1].guardlosses.ToString();
-                guardLossesForm.secondPlayerLabel.Text = owner.getCompetitorNames((int)gameGrid[7, e.RowIndex].Value) + ":  of " + gameGrid[10, e.RowIndex].Value.ToString() + " losses,";
+                guardLossesForm.secondPlayerLabel.Text = owner.getCompetitorNames((int)gameGrid["Competitor2", e.RowIndex].Value) + ":  of " + gameGrid["Losses2", e.RowIndex].Value.ToString() + " losses,";
                 guardLossesForm.ShowDialog();
                 // Both guard-loss values are stored on the game before the zero-losses prompt.
                 // Answering No still leaves them saved, but commits nothing.
@@ -339,7 +339,7 @@ namespace BECompetitions
                 float SecondPlayerGuardLossesInflicted = (float)Convert.ToDouble(guardLossesForm.lossBox2.Text);
                 owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[1].guardlosses = SecondPlayerGuardLossesInflicted;
                 guardLossesForm.Dispose();
-                if (float.Parse(gameGrid[4, e.RowIndex].Value.ToString()) + float.Parse(gameGrid[10, e.RowIndex].Value.ToString()) == 0)
+                if (float.Parse(gameGrid["Losses1", e.RowIndex].Value.ToString()) + float.Parse(gameGrid["Losses2", e.RowIndex].Value.ToString()) == 0)
                 {
                     if (MessageBox.Show("The game scores are both zero" + "\nDo you want to commit the results of this game?", "Zero Losses", MessageBoxButtons.YesNo) == DialogResult.No) { return; }
                 }
@@ -381,7 +381,7 @@ namespace BECompetitions
             }
             // Clicking an army column opens the army picker for that row's competitor. Nothing
             // happens until a competitor has been chosen.
-            if ((e.ColumnIndex == 2 || e.ColumnIndex == 8) && e.RowIndex >= 0)  // army columns
+            if ((e.ColumnIndex == (int)BEGameTableColumns.Army1 || e.ColumnIndex == (int)BEGameTableColumns.Army2) && e.RowIndex >= 0)  // army columns
             {
                 if (gameGrid[e.ColumnIndex - 1, e.RowIndex].Value != null)
                 {
