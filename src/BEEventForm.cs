@@ -362,7 +362,7 @@ namespace BECompetitions
                     Result competitorResult = owner.roundList[owner.currentRound].gameList[e.RowIndex].Results[0].cloneResult();
                     // The first competitor's stored result gets the guard losses entered for the
                     // second player added to inflicted. The second competitor's result gets the
-                    // first player's value (line 280).
+                    // first player's value.
                     competitorResult.inflicted += SecondPlayerGuardLossesInflicted;
                     theComp.Results.Add(competitorResult);
                     // then the competitor for the second result object
